@@ -229,7 +229,7 @@ partial class LansaNix_NativePINVOKE_x64 {
     /// yields a null string rather than an exception. The MarshalAs attribute has no effect on an
     /// IntPtr parameter.
     /// </summary>
-    static string CreateWString([MarshalAs(UnmanagedType.LPWStr)] IntPtr pwstr) {
+    public static string CreateWString([MarshalAs(UnmanagedType.LPWStr)] IntPtr pwstr) {
       return Marshal.PtrToStringUni(pwstr);
     }
 

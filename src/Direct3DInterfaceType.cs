@@ -1,0 +1,8 @@
+namespace LansaNix
+{
+    public enum Direct3DInterfaceType
+    {
+        DX9,
+        DX11
+    }
+}

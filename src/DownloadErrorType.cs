@@ -1,0 +1,8 @@
+namespace LansaNix
+{
+    public enum DownloadErrorType
+    {
+        DE_Success,
+        DE_Failed
+    }
+}

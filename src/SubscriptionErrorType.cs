@@ -1,0 +1,8 @@
+namespace LansaNix
+{
+    public enum SubscriptionErrorType
+    {
+        SE_Success,
+        SE_InvalidSubscription
+    }
+}

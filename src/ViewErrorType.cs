@@ -1,0 +1,8 @@
+namespace LansaNix
+{
+    public enum ViewErrorType
+    {
+        VE_Success,
+        VE_LoadFailed
+    }
+}
