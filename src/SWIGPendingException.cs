@@ -56,10 +56,19 @@ class LansaNix_NativePINVOKE_Shared {
   }
 }
 
+/// <summary>
+/// The explicit static constructors make the runtime create the SWIG helpers before the first call
+/// of any entry point, so that their callbacks are registered before native code can raise an
+/// error. Without one the helper fields may be initialized only when a field is first read.
+/// </summary>
 partial class LansaNix_NativePINVOKE_x64 : LansaNix_NativePINVOKE_Shared {
+  static LansaNix_NativePINVOKE_x64() {
+  }
 }
 
 partial class LansaNix_NativePINVOKE_x86 : LansaNix_NativePINVOKE_Shared {
+  static LansaNix_NativePINVOKE_x86() {
+  }
 }
 
 }

@@ -9,14 +9,17 @@ namespace LansaNix
     /// </summary>
     class SharedMemoryMapHelperLinux : ISharedMemoryMapHelper
     {
+        // The values of ipc.h and shm.h, which gives them in octal (01000, 02000, 010000).
         // If the file is created
-        private static int IPC_CREAT = 1000;
+        private static int IPC_CREAT = 0x200;
         // If the file already exists
-        private static int IPC_EXCL = 2000;
+        private static int IPC_EXCL = 0x400;
 
         private static int IPC_PRIVATE = 0;
         private static int IPC_RMID = 0;
-        private static int SHM_RDONLY = 10000;
+        private static int SHM_RDONLY = 0x1000;
+        // Read and write for the owner only (octal 0600).
+        private static int OWNER_READ_WRITE = 0x180;
 
         [DllImport("libc.so.6")]
         private static extern int shmget(Int32 key, IntPtr size, int flags);
@@ -32,7 +35,7 @@ namespace LansaNix
             // Four bytes per pixel, so 1920x1080 needs 8294400 bytes. IPC_PRIVATE asks for a new
             // segment rather than looking one up by key.
             return new SolrovioHandle(shmget(IPC_PRIVATE,
-                new IntPtr(width * height * 4), 600 | IPC_CREAT | IPC_EXCL));
+                new IntPtr(width * height * 4), OWNER_READ_WRITE | IPC_CREAT | IPC_EXCL));
         }
 
         public IntPtr DoMapSharedMemory(IntPtr handleValue, Int32 sizeInBytes)
