@@ -100,16 +100,20 @@ namespace LansaNix.Binding
         }
 
         /// <summary>
-        /// A new page starts with no bound names.
+        /// Nothing to prepare: the game binds its names in ViewListener.OnReadyForBindings, which
+        /// follows.
         /// </summary>
         private void OnBindingsReady(uint binderId, int frameId, int isMainFrame)
         {
-            m_BoundDelegates.Clear();
         }
 
+        /// <summary>
+        /// The page's names are gone with its bindings, and so are the delegates bound to them.
+        /// </summary>
         private void OnBindingsReleased(uint binderId, int frameId, int isMainFrame)
         {
             m_MethodBinding.ReleaseBindings();
+            m_BoundDelegates.Clear();
             if (m_ViewDestroyed)
             {
                 lock (s_Binders)
