@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 /// <summary>
 /// The listener of browser views. Nothing in this version creates a browser view; only the callback types that the native entry points name are here.
 /// </summary>
-public class BrowserViewListener {
+internal class BrowserViewListener {
   internal delegate void SwigDelegateBrowserViewListener_0();
   internal delegate int SwigDelegateBrowserViewListener_1();
   internal delegate void SwigDelegateBrowserViewListener_2(IntPtr view);

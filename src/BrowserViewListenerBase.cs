@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 /// <summary>
 /// The base of browser view listeners. Nothing in this version creates a browser view; only the callback types that the native entry points name are here.
 /// </summary>
-public class BrowserViewListenerBase {
+internal class BrowserViewListenerBase {
   internal delegate void SwigDelegateBrowserViewListenerBase_0();
   internal delegate int SwigDelegateBrowserViewListenerBase_1();
   internal delegate void SwigDelegateBrowserViewListenerBase_2(IntPtr view);
