@@ -90,7 +90,7 @@ static class Program
 
         ViewContext context = factory.CreateViewContext(new ContextSettings(), new GameEvents(), new MenuFiles());
         var menu = new Menu();
-        context.CreateView(new ViewInfo { Width = 320, Height = 200, UsesSharedMemory = true }, "coui://ui/menu.html", menu);
+        context.CreateView(new ViewInfo { Width = 320, Height = 200, UsesSharedMemory = true }, "game://ui/menu.html", menu);
         for (int frame = 0; frame < 10 && !menu.Drawn; frame++)
         {
             context.Update();

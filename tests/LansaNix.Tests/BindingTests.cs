@@ -8,7 +8,7 @@ namespace LansaNix.Tests
 {
     public class BindingTests
     {
-        const string Index = "coui://ui/index.html";
+        const string Index = "game://ui/index.html";
 
         public class Inventory
         {

@@ -59,7 +59,7 @@ namespace LansaNix.Tests
                 EnableProxy = true, AllowCookies = true, ForceDisablePluginFullscreen = true,
                 DisableWebSecurity = true, EnableClientAudioPlayback = true, DebuggerPort = 9222,
                 UserAgent = UserAgentType.UA_Custom, DisplayAdapterID = 3,
-                CookiesResource = "coui://data/cookies.txt", CachePath = "/var/cache/ui",
+                CookiesResource = "game://data/cookies.txt", CachePath = "/var/cache/ui",
                 HTML5LocalStoragePath = "/var/lib/ui/storage", CustomUserAgentString = "Spiel/2.0 (Ünï)",
                 SubscriptionEmail = "player@example.org", SubscriptionKey = "none",
                 AdditionalHostOptions = "--lang=fr",
@@ -71,7 +71,7 @@ namespace LansaNix.Tests
             Assert.Equal(9222, settings.DebuggerPort);
             Assert.Equal(UserAgentType.UA_Custom, settings.UserAgent);
             Assert.Equal(3u, settings.DisplayAdapterID);
-            Assert.Equal("coui://data/cookies.txt", settings.CookiesResource);
+            Assert.Equal("game://data/cookies.txt", settings.CookiesResource);
             Assert.Equal("/var/cache/ui", settings.CachePath);
             Assert.Equal("/var/lib/ui/storage", settings.HTML5LocalStoragePath);
             Assert.Equal("Spiel/2.0 (Ünï)", settings.CustomUserAgentString);
@@ -94,22 +94,22 @@ namespace LansaNix.Tests
             using (var engine = new Engine())
             {
                 var context = ViewContext.getCPtr(engine.Context);
-                engine.Context.AddCrossOriginWhitelistEntry("coui://ui", "https", "example.org", true);
-                engine.Context.AddCrossOriginWhitelistEntry("coui://ui", "https", "example.net", false);
+                engine.Context.AddCrossOriginWhitelistEntry("game://ui", "https", "example.org", true);
+                engine.Context.AddCrossOriginWhitelistEntry("game://ui", "https", "example.net", false);
 
-                Assert.True(Page.IsCrossOriginAllowed(context, "coui://ui", "https://cdn.example.org/a.js"));
-                Assert.True(Page.IsCrossOriginAllowed(context, "coui://ui", "https://example.net/a.js"));
-                Assert.False(Page.IsCrossOriginAllowed(context, "coui://ui", "https://cdn.example.net/a.js"));
-                Assert.False(Page.IsCrossOriginAllowed(context, "coui://ui", "http://example.org/a.js"));
-                Assert.False(Page.IsCrossOriginAllowed(context, "coui://other", "https://example.org/a.js"));
+                Assert.True(Page.IsCrossOriginAllowed(context, "game://ui", "https://cdn.example.org/a.js"));
+                Assert.True(Page.IsCrossOriginAllowed(context, "game://ui", "https://example.net/a.js"));
+                Assert.False(Page.IsCrossOriginAllowed(context, "game://ui", "https://cdn.example.net/a.js"));
+                Assert.False(Page.IsCrossOriginAllowed(context, "game://ui", "http://example.org/a.js"));
+                Assert.False(Page.IsCrossOriginAllowed(context, "game://other", "https://example.org/a.js"));
 
-                engine.Context.RemoveCrossOriginWhitelistEntry("coui://ui", "https", "example.org", false);
-                Assert.True(Page.IsCrossOriginAllowed(context, "coui://ui", "https://example.org/"));
-                engine.Context.RemoveCrossOriginWhitelistEntry("coui://ui", "https", "example.org", true);
-                Assert.False(Page.IsCrossOriginAllowed(context, "coui://ui", "https://example.org/"));
+                engine.Context.RemoveCrossOriginWhitelistEntry("game://ui", "https", "example.org", false);
+                Assert.True(Page.IsCrossOriginAllowed(context, "game://ui", "https://example.org/"));
+                engine.Context.RemoveCrossOriginWhitelistEntry("game://ui", "https", "example.org", true);
+                Assert.False(Page.IsCrossOriginAllowed(context, "game://ui", "https://example.org/"));
 
                 engine.Context.ClearCrossOriginWhitelist();
-                Assert.False(Page.IsCrossOriginAllowed(context, "coui://ui", "https://example.net/a.js"));
+                Assert.False(Page.IsCrossOriginAllowed(context, "game://ui", "https://example.net/a.js"));
             }
         }
     }

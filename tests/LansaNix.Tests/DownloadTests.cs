@@ -6,8 +6,8 @@ namespace LansaNix.Tests
 {
     public class DownloadTests
     {
-        const string Index = "coui://ui/index.html";
-        const string Save = "coui://ui/saves/slot1.sav";
+        const string Index = "game://ui/index.html";
+        const string Save = "game://ui/saves/slot1.sav";
 
         static (Engine, ViewEvents) Start()
         {

@@ -7,8 +7,8 @@ namespace LansaNix.Tests
 {
     public class RequestTests
     {
-        const string Index = "coui://ui/index.html";
-        const string Other = "coui://ui/other.html";
+        const string Index = "game://ui/index.html";
+        const string Other = "game://ui/other.html";
 
         [Fact]
         public void AnInterceptedRequestIsChangedBeforeTheHandlerReadsIt()
@@ -25,7 +25,7 @@ namespace LansaNix.Tests
                         seen.Add(r.GetMethod());
                         r.SetURL(Other);
                         r.SetMethod("POST");
-                        r.SetReferrer("coui://ui/menu.html");
+                        r.SetReferrer("game://ui/menu.html");
                         r.SetExtraHeaders(new[] { new HTTPHeader { Field = "X-Lang", Content = "en" }, new HTTPHeader { Field = "X-Old", Content = "1" } });
                         r.AppendExtraHeaderValue("x-lang", "fr");
                         r.SetExtraHeader("X-Save", "slot2");
@@ -38,7 +38,7 @@ namespace LansaNix.Tests
                 Assert.Equal(new[] { "GET", "en, fr", "False 1" }, seen);
                 Assert.Equal(new[] { "created", "request " + Index, "finish " + Other, "ready" }, view.Events);
                 var request = engine.Files.Requests.Single();
-                Assert.Equal((Other, "POST", "coui://ui/menu.html"), (request.Url, request.Method, request.Referrer));
+                Assert.Equal((Other, "POST", "game://ui/menu.html"), (request.Url, request.Method, request.Referrer));
                 Assert.Equal(new[] { "X-Lang: en, fr", "X-Save: slot2" }, request.Headers.Select(h => h.Field + ": " + h.Content));
             }
         }

@@ -8,7 +8,7 @@ namespace LansaNix.Tests
 {
     public class ViewTests
     {
-        const string Index = "coui://ui/index.html";
+        const string Index = "game://ui/index.html";
 
         [Fact]
         public void APageLoadsThroughTheFileHandler()
@@ -154,7 +154,7 @@ namespace LansaNix.Tests
         [Fact]
         public void CookiesThatPagesSetAreSavedThroughTheFileHandler()
         {
-            using (var engine = new Engine(s => { s.AllowCookies = true; s.CookiesResource = "coui://data/cookies"; }))
+            using (var engine = new Engine(s => { s.AllowCookies = true; s.CookiesResource = "game://data/cookies"; }))
             {
                 engine.Files.Add(Index, "", new HTTPHeader { Field = "Set-Cookie", Content = "lang=en" },
                     new HTTPHeader { Field = "set-cookie", Content = "volume=3" }, new HTTPHeader { Field = "Set-Cookie", Content = "lang=fr" });
@@ -162,22 +162,22 @@ namespace LansaNix.Tests
 
                 Assert.True(engine.Context.SaveCookies());
                 engine.Context.Update();
-                Assert.Equal("lang=fr\nvolume=3", engine.Files.Written["coui://data/cookies"]);
-                Assert.Equal("cookies coui://data/cookies", engine.Listener.Events.Last());
+                Assert.Equal("lang=fr\nvolume=3", engine.Files.Written["game://data/cookies"]);
+                Assert.Equal("cookies game://data/cookies", engine.Listener.Events.Last());
             }
         }
 
         [Fact]
         public void CookiesAreNotKeptWhenNotAllowed()
         {
-            using (var engine = new Engine(s => s.CookiesResource = "coui://data/cookies"))
+            using (var engine = new Engine(s => s.CookiesResource = "game://data/cookies"))
             {
                 engine.Files.Add(Index, "", new HTTPHeader { Field = "Set-Cookie", Content = "lang=en" });
                 engine.Open(Index);
                 engine.Context.SaveCookies();
                 engine.Context.Update();
 
-                Assert.Equal("", engine.Files.Written["coui://data/cookies"]);
+                Assert.Equal("", engine.Files.Written["game://data/cookies"]);
             }
         }
 
