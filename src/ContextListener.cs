@@ -93,7 +93,8 @@ public class ContextListener : global::System.IDisposable {
 
   /// <summary>
   /// The native object is created owned. The delegates are connected before the handle is
-  /// registered.
+  /// registered; the download-started one only when a subclass overrides OnDownloadStarted, so
+  /// that otherwise the native base answers it.
   /// </summary>
   public ContextListener() : this(PlatformDetector.IsWindowsOS && PlatformDetector.Is64BitProcess ? LansaNix_NativePINVOKE_x64.new_ContextListener() : LansaNix_NativePINVOKE_x86.new_ContextListener(), true) {
     SwigDirectorConnect();
@@ -103,7 +104,8 @@ public class ContextListener : global::System.IDisposable {
   private void SwigDirectorConnect() {
     swigDelegate0 = new SwigDelegateContextListener_0(SwigDirectorContextReady);
     swigDelegate1 = new SwigDelegateContextListener_1(SwigDirectorOnError);
-    swigDelegate2 = new SwigDelegateContextListener_2(SwigDirectorOnDownloadStarted);
+    if (SwigDerivedClassHasMethod("OnDownloadStarted", swigMethodTypes2))
+      swigDelegate2 = new SwigDelegateContextListener_2(SwigDirectorOnDownloadStarted);
     swigDelegate3 = new SwigDelegateContextListener_3(SwigDirectorOnDownloadComplete);
     swigDelegate4 = new SwigDelegateContextListener_4(SwigDirectorOnDownloadFailed);
     swigDelegate5 = new SwigDelegateContextListener_5(SwigDirectorOnSubscriptionCheckDone);

@@ -228,7 +228,10 @@ EXPORT void CSharp_ContextListener_director_connect(
   o->OnSubscriptionCheckDone = onSubscriptionCheckDone;
   o->OnCookiesSaved = onCookiesSaved;
 }
-EXPORT int CSharp_ContextListener_OnDownloadStarted(ContextListener*, void*) { return 0; }
+// The plain entry is the virtual call: a connected director callback answers it, else the base, which refuses.
+EXPORT int CSharp_ContextListener_OnDownloadStarted(ContextListener* o, void* d) {
+  return o->OnDownloadStarted ? o->OnDownloadStarted(d) : 0;
+}
 EXPORT int CSharp_ContextListener_OnDownloadStartedSwigExplicitContextListener(ContextListener*, void*) { return 0; }
 
 NEW_DELETE(ViewListener)

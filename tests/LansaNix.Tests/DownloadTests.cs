@@ -57,6 +57,25 @@ namespace LansaNix.Tests
         }
 
         [Fact]
+        public void AListenerThatDoesNotAnswerDownloadsRefusesThem()
+        {
+            var (engine, _) = Start();
+            using (engine)
+            {
+                engine.Files.Add(Save, "level=3");
+                ViewContext context = engine.Factory.CreateViewContext(engine.Settings, new ContextListener(), engine.Files);
+                var view = new ViewEvents(engine);
+                context.CreateView(new ViewInfo { Width = 4, Height = 2, UsesSharedMemory = true }, Index, view);
+                context.Update();
+                view.View.DownloadUrl(Save);
+                context.Update();
+
+                Assert.DoesNotContain(engine.Files.Requests, request => request.Url == Save);
+                context.Uninitialize();
+            }
+        }
+
+        [Fact]
         public void ADownloadThatCannotBeReadFails()
         {
             var (engine, view) = Start();
