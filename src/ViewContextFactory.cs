@@ -69,9 +69,9 @@ public class ViewContextFactory : IDisposable {
   }
 
   public virtual ViewContext CreateViewContext() {
-    // This overload does not check for a pending native exception, unlike the other three.
     IntPtr cPtr = (PlatformDetector.IsWindowsOS && PlatformDetector.Is64BitProcess) ? LansaNix_NativePINVOKE_x64.ViewContextFactory_CreateViewContext__SWIG_3(swigCPtr) : LansaNix_NativePINVOKE_x86.ViewContextFactory_CreateViewContext__SWIG_3(swigCPtr);
     ViewContext ret = (cPtr == IntPtr.Zero) ? null : new ViewContext(cPtr, false);
+    if ((PlatformDetector.IsWindowsOS && PlatformDetector.Is64BitProcess) ? LansaNix_NativePINVOKE_x64.SWIGPendingException.Pending : LansaNix_NativePINVOKE_x86.SWIGPendingException.Pending) throw (PlatformDetector.IsWindowsOS && PlatformDetector.Is64BitProcess) ? LansaNix_NativePINVOKE_x64.SWIGPendingException.Retrieve() : LansaNix_NativePINVOKE_x86.SWIGPendingException.Retrieve();
     return ret;
   }
 
