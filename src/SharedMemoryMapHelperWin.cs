@@ -22,10 +22,10 @@ namespace LansaNix
         /// Passing -1 as the file handle backs the mapping with the paging file instead of a disk
         /// file.
         /// </summary>
-        private const int INVALID_HANDLE_VALUE = -1;
+        private static readonly IntPtr INVALID_HANDLE_VALUE = new IntPtr(-1);
 
         [DllImport("kernel32.dll")]
-        static extern IntPtr CreateFileMapping(int hFile,
+        static extern IntPtr CreateFileMapping(IntPtr hFile,
             IntPtr lpFileMappingAttributes, int flProtect,
             int dwMaximumSizeHigh, int dwMaximumSizeLow,
             string lpName);
@@ -47,7 +47,7 @@ namespace LansaNix
             // The size is passed as high and low 32-bit halves. The high half is 0, so
             // width*height*4 must fit the low half: 1920x1080 gives 8294400.
             return new SolrovioHandle(
-                CreateFileMapping((int)INVALID_HANDLE_VALUE,
+                CreateFileMapping(INVALID_HANDLE_VALUE,
                     new IntPtr(0), 0x0040,
                     (int)(0),
                     (int)(width * height) * 4,
