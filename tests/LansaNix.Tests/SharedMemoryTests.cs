@@ -17,6 +17,9 @@ namespace LansaNix.Tests
         {
             var buffers = new TextureBufferHelper();
             SolrovioHandle handle = buffers.CreateSharedMemory(4, 2);
+            string segment = Array.Find(System.IO.File.ReadAllLines("/proc/sysvipc/shm"),
+                line => line.Split(' ', StringSplitOptions.RemoveEmptyEntries)[1] == handle.HandleValue.ToString());
+            Assert.Equal("600", segment.Split(' ', StringSplitOptions.RemoveEmptyEntries)[2]);
             IntPtr memory = shmat(handle.HandleValue, IntPtr.Zero, 0);
             Marshal.WriteInt32(memory, 7 * 4, 0x11223344);
             shmdt(memory);
