@@ -3,8 +3,6 @@ using System.Runtime.InteropServices;
 
 namespace LansaNix {
 
-using Base = System.IntPtr;
-
 /// <summary>
 /// Wraps a native request object; every call picks the 64-bit bindings only on 64-bit Windows and
 /// the 32-bit ones otherwise, so both native libraries must expose the same entry points.
@@ -16,7 +14,7 @@ public  class URLRequest : URLRequestBase {
   /// The native pointer is upcast before reaching the base class, so the base holds a pointer to
   /// the base subobject while this class keeps the original one for its own calls.
   /// </summary>
-  internal URLRequest(Base cPtr, bool cMemoryOwn) : base(PlatformDetector.IsWindowsOS && PlatformDetector.Is64BitProcess ? LansaNix_NativePINVOKE_x64.URLRequest_SWIGUpcast(cPtr) : LansaNix_NativePINVOKE_x86.URLRequest_SWIGUpcast(cPtr), cMemoryOwn) {
+  internal URLRequest(IntPtr cPtr, bool cMemoryOwn) : base(PlatformDetector.IsWindowsOS && PlatformDetector.Is64BitProcess ? LansaNix_NativePINVOKE_x64.URLRequest_SWIGUpcast(cPtr) : LansaNix_NativePINVOKE_x86.URLRequest_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 

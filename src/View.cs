@@ -3,8 +3,6 @@ using System.Runtime.InteropServices;
 
 namespace LansaNix {
 
-using Base = System.IntPtr;
-
 /// <summary>
 /// A view that renders one page. The engine owns it and hands it over in
 /// ViewListener.OnViewCreated; Destroy ends it.
@@ -13,7 +11,7 @@ public class View : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
-  internal View(Base cPtr, bool cMemoryOwn) {
+  internal View(IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwn = cMemoryOwn;
     swigCPtr = new HandleRef(this, cPtr);
   }

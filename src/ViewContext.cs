@@ -3,8 +3,6 @@ using System.Runtime.InteropServices;
 
 namespace LansaNix {
 
-using Base = System.IntPtr;
-
 /// <summary>
 /// Holds a native view context; the wrapper deletes it on disposal only when constructed as owner.
 /// </summary>
@@ -12,7 +10,7 @@ public class ViewContext : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
-  internal ViewContext(Base cPtr, bool cMemoryOwn) {
+  internal ViewContext(IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwn = cMemoryOwn;
     swigCPtr = new HandleRef(this, cPtr);
   }

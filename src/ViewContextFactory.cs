@@ -3,8 +3,6 @@ using System.Runtime.InteropServices;
 
 namespace LansaNix {
 
-using Base = System.IntPtr;
-
 /// <summary>
 /// Wraps the native factory that creates view contexts and shared textures; dispose and finalize
 /// follow the same owning rule as the other wrappers.
@@ -13,7 +11,7 @@ public class ViewContextFactory : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
-  internal ViewContextFactory(Base cPtr, bool cMemoryOwn) {
+  internal ViewContextFactory(IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwn = cMemoryOwn;
     swigCPtr = new HandleRef(this, cPtr);
   }

@@ -3,8 +3,6 @@ using System.Runtime.InteropServices;
 
 namespace LansaNix {
 
-using Base = System.IntPtr;
-
 /// <summary>
 /// Holds a native error record; instances made through the public constructor own it, while
 /// wrappers built from an existing pointer follow the flag given.
@@ -13,7 +11,7 @@ public class ViewError : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
-  internal ViewError(Base cPtr, bool cMemoryOwn) {
+  internal ViewError(IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwn = cMemoryOwn;
     swigCPtr = new HandleRef(this, cPtr);
   }
