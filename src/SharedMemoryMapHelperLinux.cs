@@ -42,7 +42,7 @@ namespace LansaNix
         {
             // Attached read-only at an address the kernel picks. sizeInBytes is unused because the
             // segment size was fixed at creation.
-            return shmat((int)handleValue, new IntPtr(0), SHM_RDONLY);
+            return shmat((int)handleValue, IntPtr.Zero, SHM_RDONLY);
         }
 
         public void UnmapSharedMemory(IntPtr pixels)
@@ -54,7 +54,7 @@ namespace LansaNix
         {
             // Removes the segment by ID. Detaching the mapped address is done separately through
             // UnmapSharedMemory.
-            shmctl((int)handleValue, IPC_RMID, new IntPtr(0));
+            shmctl((int)handleValue, IPC_RMID, IntPtr.Zero);
         }
     }
 }

@@ -48,8 +48,8 @@ namespace LansaNix
             // width*height*4 must fit the low half: 1920x1080 gives 8294400.
             return new SolrovioHandle(
                 CreateFileMapping(INVALID_HANDLE_VALUE,
-                    new IntPtr(0), 0x0040,
-                    (int)(0),
+                    IntPtr.Zero, 0x0040,
+                    0,
                     (int)(width * height) * 4,
                     ""));
         }

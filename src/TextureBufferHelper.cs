@@ -92,7 +92,7 @@ namespace LansaNix
             }
             // Copies sizeInPixels 32-bit values (4 bytes each) from the mapped view into the
             // managed array.
-            Marshal.Copy(cachedHandle, m_Pixels, 0, (Int32)sizeInPixels);
+            Marshal.Copy(cachedHandle, m_Pixels, 0, sizeInPixels);
             return m_Pixels;
         }
 
