@@ -24,7 +24,7 @@ namespace LansaNix
         [DllImport("libc.so.6")]
         private static extern int shmget(Int32 key, IntPtr size, int flags);
         [DllImport("libc.so.6")]
-        private static extern int shmctl(Int32 key, int flags, IntPtr buf);
+        private static extern int shmctl(int shmid, int cmd, IntPtr buf);
         [DllImport("libc.so.6")]
         private static extern IntPtr shmat(int shmid, IntPtr shmaddr, int shmflg);
         [DllImport("libc.so.6")]
