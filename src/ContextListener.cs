@@ -58,7 +58,7 @@ public class ContextListener : global::System.IDisposable {
   public virtual void ContextReady() {
   }
 
-  public virtual void OnError(ContextError arg0) {
+  public virtual void OnError(ContextError error) {
   }
 
   /// <summary>
@@ -130,10 +130,10 @@ public class ContextListener : global::System.IDisposable {
     ContextReady();
   }
 
-  private void SwigDirectorOnError(System.IntPtr arg0) {
+  private void SwigDirectorOnError(System.IntPtr error) {
     // The wrapper is created with cMemoryOwn false, so disposing it never deletes the native
     // error.
-    OnError(new ContextError(arg0, false));
+    OnError(new ContextError(error, false));
   }
 
   private bool SwigDirectorOnDownloadStarted(System.IntPtr downloadItem) {
@@ -167,7 +167,7 @@ public class ContextListener : global::System.IDisposable {
   private static global::System.Type[]	swigMethodTypes5 = new global::System.Type[] { typeof(LansaNix.SubscriptionError) };
   private static global::System.Type[]	swigMethodTypes6 = new global::System.Type[] { typeof(string) };
   internal delegate void SwigDelegateContextListener_0();
-  internal delegate void SwigDelegateContextListener_1(global::System.IntPtr arg0);
+  internal delegate void SwigDelegateContextListener_1(global::System.IntPtr error);
   internal delegate bool SwigDelegateContextListener_2(global::System.IntPtr downloadItem);
   internal delegate void SwigDelegateContextListener_3(global::System.IntPtr downloadItem, global::System.IntPtr data, uint size);
   internal delegate void SwigDelegateContextListener_4(global::System.IntPtr downloadItem, int error);
