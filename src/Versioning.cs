@@ -25,9 +25,8 @@ namespace LansaNix
             get
             {
                 Version version = Build;
-                Int32 sdkVersion = version.Major << 12 | version.Minor << 8
+                return version.Major << 12 | version.Minor << 8
                     | version.Build << 4 | version.Revision;
-                return sdkVersion;
             }
         }
     }
